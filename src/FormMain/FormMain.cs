@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.IO;
-using MetroFramework.Forms;
 using ADLib;
-using Protocol_USB;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Printing;
-using Protocol_USB_I2C;
 
 namespace OBNOREN
 {
@@ -24,6 +21,11 @@ namespace OBNOREN
         private enum ProgressMode
         {
             None, I2CRead, I2CWrite
+        }
+
+        private enum Result
+        {
+            SUCC, FAIL
         }
 
         #endregion
@@ -802,6 +804,9 @@ namespace OBNOREN
 
                 byte temp = Convert.ToByte(sensitivity / 0.025M);
 
+                // Mono의 DataGridView는 같은 값에도 CellValueChanged를 발생시킴
+                if (Define.RegControl.GetRegisterValue(regAddr) == temp.ToString("X2")) return;
+
                 Define.RegControl.SetVal(regAddr, temp.ToString("X2"));
 
                 DisplayRegister();
@@ -952,7 +957,7 @@ namespace OBNOREN
                     }
                     else
                     {
-                        if(Define.LoginId == Define.ELoginId.DP)
+                        if(Define.LoginId == Define.ELoginIds.DP)
                         {
                             toolTip.SetToolTip(m_lsBitVal[i], Define.RegControl.GetBitName(strAddr, 7 - i));
 

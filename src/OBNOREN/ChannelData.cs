@@ -90,7 +90,7 @@ namespace OBNOREN
         {
             if (CheckByteFF(val))
             {
-                PelneMex.SystemLog.DBGOUT("[CH:" + m_iChannel.ToString("D2") + "][DATA DEL][" + val + "]");
+                ADLib.SystemLog.DBGOUT("[CH:" + m_iChannel.ToString("D2") + "][DATA DEL][" + val + "]");
                 return;
             }
 
@@ -116,8 +116,8 @@ namespace OBNOREN
             }
             catch (Exception err)
             {
-                PelneMex.SystemLog.ERROUT(err.Message);
-                PelneMex.SystemLog.ERROUT(err.StackTrace);
+                ADLib.SystemLog.ERROUT(err.Message);
+                ADLib.SystemLog.ERROUT(err.StackTrace);
             }
         }
 
@@ -130,7 +130,7 @@ namespace OBNOREN
 
                 if (CheckByteFF(val))
                 {
-                    PelneMex.SystemLog.DBGOUT("[CH:" + m_iChannel.ToString("D2") + "][DATA DEL][" + val + "]");
+                    ADLib.SystemLog.DBGOUT("[CH:" + m_iChannel.ToString("D2") + "][DATA DEL][" + val + "]");
                     return;
                 }
 
@@ -144,8 +144,8 @@ namespace OBNOREN
             }
             catch (Exception err)
             {
-                PelneMex.SystemLog.ERROUT(err.Message);
-                PelneMex.SystemLog.ERROUT(err.StackTrace);
+                ADLib.SystemLog.ERROUT(err.Message);
+                ADLib.SystemLog.ERROUT(err.StackTrace);
             }
         }
 

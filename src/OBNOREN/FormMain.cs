@@ -1,5 +1,4 @@
 using ADLib;
-using OBNOREN.Packets;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using MetroFramework.Forms;
 using MetroFramework.Controls;
 using Microsoft.Win32.SafeHandles;
 using System.IO.Ports;
@@ -467,6 +465,9 @@ namespace OBNOREN
 			try
 			{
 				this.tmrPacketProc.Enabled = false;
+
+				// Mono의 SerialPort는 DataReceived를 발생시키지 않음
+				if (Type.GetType("Mono.Runtime") != null) serialPort_DataReceived(serialPort, null);
 
 				PacketProcess();
 				

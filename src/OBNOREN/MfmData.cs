@@ -1,4 +1,4 @@
-using PelneMex;
+using ADLib;
 using System;
 
 namespace OBNOREN

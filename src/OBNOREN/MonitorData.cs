@@ -1,4 +1,4 @@
-using PelneMex;
+using ADLib;
 using Class;
 using Class.Data;
 using System;

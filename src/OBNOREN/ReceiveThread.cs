@@ -1,4 +1,4 @@
-using PelneMex;
+using ADLib;
 using System;
 using System.Threading;
 using System.IO.Ports;

@@ -17,6 +17,7 @@ namespace OBNOREN
             Engineer = 0,
             Admin = 1,
             JALROREL = 2,
+            DP = 3,
         }
 
         public enum EMonDataDisplay
@@ -49,9 +50,9 @@ namespace OBNOREN
 
         public static FormSetI2cSpeed FrmSetI2cSpeed { get; set; }
 
-        public static PelneMex.MonitoringLog TouchLog { get; set; } = new PelneMex.MonitoringLog();
+        public static ADLib.MonitoringLog TouchLog { get; set; } = new ADLib.MonitoringLog();
 
-        public static PelneMex.MonitoringLog PercentLog { get; set; } = new PelneMex.MonitoringLog();
+        public static ADLib.MonitoringLog PercentLog { get; set; } = new ADLib.MonitoringLog();
 
         public static MonitorData MonData { get; set; }
 
@@ -75,7 +76,7 @@ namespace OBNOREN
 
         public static FormBist_60730 FrmBist60730 { get; set; }
 
-        public static PelneMex.DynamicGraphEx.FormGraphEx FrmViewAlarm { get; set; }
+        public static ADLib.DynamicGraphEx.FormGraphEx FrmViewAlarm { get; set; }
 
         public static FormCurrentTest FrmCurrentTest { get; set; }
     }

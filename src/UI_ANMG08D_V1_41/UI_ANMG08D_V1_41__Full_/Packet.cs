@@ -221,8 +221,8 @@ namespace OBNOREN
                         }
                         catch (Exception exc)
                         {
-                            PelneMex.SystemLog.ERROUT(exc.Message);
-                            PelneMex.SystemLog.ERROUT(exc.StackTrace);
+                            ADLib.SystemLog.ERROUT(exc.Message);
+                            ADLib.SystemLog.ERROUT(exc.StackTrace);
                         }
                         break;
 
@@ -248,8 +248,8 @@ namespace OBNOREN
                         }
                         catch (Exception exc)
                         {
-                            PelneMex.SystemLog.ERROUT(exc.Message);
-                            PelneMex.SystemLog.ERROUT(exc.StackTrace);
+                            ADLib.SystemLog.ERROUT(exc.Message);
+                            ADLib.SystemLog.ERROUT(exc.StackTrace);
                         }
                         break;
 
@@ -304,8 +304,8 @@ namespace OBNOREN
                         }
                         catch (Exception exc)
                         {
-                            PelneMex.SystemLog.ERROUT(exc.Message);
-                            PelneMex.SystemLog.ERROUT(exc.StackTrace);
+                            ADLib.SystemLog.ERROUT(exc.Message);
+                            ADLib.SystemLog.ERROUT(exc.StackTrace);
                         }
                         break;
 
@@ -324,8 +324,8 @@ namespace OBNOREN
                         }
                         catch (Exception exc)
                         {
-                            PelneMex.SystemLog.ERROUT(exc.Message);
-                            PelneMex.SystemLog.ERROUT(exc.StackTrace);
+                            ADLib.SystemLog.ERROUT(exc.Message);
+                            ADLib.SystemLog.ERROUT(exc.StackTrace);
                         }
                         break;
 
@@ -378,8 +378,8 @@ namespace OBNOREN
             }
             catch (Exception exc)
             {
-                PelneMex.SystemLog.ERROUT(string.Format("[Packet][_set_pk() : {0}]", m_sData));
-                PelneMex.SystemLog.ERROUT(exc.ToString());
+                ADLib.SystemLog.ERROUT(string.Format("[Packet][_set_pk() : {0}]", m_sData));
+                ADLib.SystemLog.ERROUT(exc.ToString());
                 m_bPKData = false;
             }
         }

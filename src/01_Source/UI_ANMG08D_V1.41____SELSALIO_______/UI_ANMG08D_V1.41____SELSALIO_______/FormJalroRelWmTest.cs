@@ -1,4 +1,4 @@
-using PelneMex;
+using ADLib;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

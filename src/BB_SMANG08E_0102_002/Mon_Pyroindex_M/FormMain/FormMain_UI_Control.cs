@@ -328,15 +328,7 @@ namespace OBNOREN
 
             SetRelayStat(CH_ENABLE);
 
-            tsbtnTouch.Checked = false;
-            tsbtnPercent.Checked = false;
-            tsbtnMfm.Checked = false;
-            tsmiPercentOneCh.Checked = false;
-
-            Send_Touch(false);
-            Send_Percent(false);
-            Send_PercentOneCh(false);
-            Send_Mfm(false);
+            RM_Clear_Click(this, EventArgs.Empty);
 
             Define.MonData.Clear();
 
