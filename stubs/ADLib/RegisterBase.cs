@@ -63,6 +63,9 @@ namespace ADLib
 
         public bool GetRegisterBitEnabled(string addr, int idx) => HasRegister(addr) && m_dicReg[addr].BitEnabled[idx];
 
+        // Values are interned: a grid cell set to an equal value then keeps its reference, and Mono's
+        // DataGridView raises CellValueChanged only for another reference, as .NET does only for another value.
+
         /// <summary>Changes only the enabled bits.</summary>
         public void SetVal(string addr, string val)
         {
@@ -74,12 +77,12 @@ namespace ADLib
                 mask |= m_dicReg[addr].BitEnabled[i] ? (0x80 >> i) : 0;
             }
             int old = Convert.ToByte(m_dicReg[addr].Value, 16);
-            m_dicReg[addr].Value = ((old & ~mask) | (Convert.ToByte(val, 16) & mask)).ToString("X2");
+            m_dicReg[addr].Value = string.Intern(((old & ~mask) | (Convert.ToByte(val, 16) & mask)).ToString("X2"));
         }
 
         public void ForceSetVal(string addr, string val)
         {
-            if (HasRegister(addr)) m_dicReg[addr].Value = Convert.ToByte(val, 16).ToString("X2");
+            if (HasRegister(addr)) m_dicReg[addr].Value = string.Intern(Convert.ToByte(val, 16).ToString("X2"));
         }
 
         /// <summary>count pairs of address and value, 2 hex each.</summary>
