@@ -115,7 +115,7 @@ namespace UI_ANMG08D.Tests
         public static void Click(string item)
         {
             ToolStripItem tsi = Get<ToolStripItem>(Define.FrmMain, item);
-            WaitFor(() => tsi.Enabled, item + " enabled");
+            WaitFor(() => tsi.Enabled && tsi.Available, item + " enabled");
             ClearStatus();
             tsi.PerformClick();
         }
