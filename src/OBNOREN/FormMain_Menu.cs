@@ -354,7 +354,6 @@ namespace OBNOREN
         private void tscbAvgCnt_SelectedIndexChanged(object sender, EventArgs e)
         {
             Define.AvgCnt = tscbAvgCnt.SelectedIndex + 1;
-            Define.MonData.ClearPercent();
         }
 
         #endregion

@@ -46,6 +46,9 @@ namespace UI_ANMG08D.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
             Application.DoEvents();
+            // libgdiplus is not thread-safe: let the finalizers free the windows' GDI objects while this thread waits
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         public static void WaitFor(Func<bool> condition, string what, int ms = 8000)
