@@ -39,6 +39,23 @@ namespace UI_ANMG08D.Tests
             Ui.WaitFor(() => Ui.Status == "I2C Read succeeded.", "register read");
         }
 
+        /// <summary>Writes all registers shown and waits for the end of the write.</summary>
+        public static void WriteRegisters()
+        {
+            Ui.Click("tsbtnWriteReg");
+            Ui.WaitFor(() => Ui.Status == "I2C Write succeeded.", "register write");
+        }
+
+        /// <summary>Types an address and a value into the single register box and writes it.</summary>
+        public static void WriteSingle(string addr, string value)
+        {
+            DataGridView single = Grid("dgvSingleRegister");
+            Type(single, 0, addr);
+            Type(single, 1, value);
+            Ui.ClickButton(Define.FrmMain, "btnWriteSingleReg");
+            Ui.WaitFor(() => Ui.Status == "Writing single register done.", "single write");
+        }
+
         public static DataGridView Grid(string name) => Ui.Get<DataGridView>(Define.FrmMain, name);
 
         /// <summary>How many registers the grid shows.</summary>

@@ -49,13 +49,9 @@ namespace UI_ANMG08D.Tests
         {
             Ui.Run(() =>
             {
-                FormMain main = Main.Open(Define.ELoginIds.Admin);
+                Main.Open(Define.ELoginIds.Admin);
                 Main.ReadRegisters();
-                DataGridView single = Main.Grid("dgvSingleRegister");
-                Main.Type(single, 0, "62");
-                Main.Type(single, 1, "A0");
-                Ui.ClickButton(main, "btnWriteSingleReg");
-                Ui.WaitFor(() => Ui.Status == "Writing single register done.", "single write");
+                Main.WriteSingle("62", "A0");
                 Ui.SetValues("CH1 0.75\nCH3 1.2\n");
 
                 Ui.Click("tsmiPercentOneCh");

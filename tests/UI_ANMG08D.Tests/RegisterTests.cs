@@ -33,8 +33,7 @@ namespace UI_ANMG08D.Tests
                 Main.ReadRegisters();
                 Main.Edit("34", "5A");
 
-                Ui.Click("tsbtnWriteReg");
-                Ui.WaitFor(() => Ui.Status == "I2C Write succeeded.", "write");
+                Main.WriteRegisters();
                 Main.Edit("34", "00");
                 Main.ReadRegisters();
 
@@ -108,11 +107,8 @@ namespace UI_ANMG08D.Tests
             {
                 FormMain main = Main.Open(Define.ELoginIds.Admin);
                 Main.ReadRegisters();
+                Main.WriteSingle("39", "28");
                 DataGridView single = Main.Grid("dgvSingleRegister");
-                Main.Type(single, 0, "39");
-                Main.Type(single, 1, "28");
-                Ui.ClickButton(main, "btnWriteSingleReg");
-                Ui.WaitFor(() => Ui.Status == "Writing single register done.", "single write");
 
                 Main.Type(single, 1, "00");
                 Ui.ClickButton(main, "btnReadSingleReg");
@@ -131,8 +127,7 @@ namespace UI_ANMG08D.Tests
                 Main.Open(Define.ELoginIds.Admin);
                 Main.ReadRegisters();
                 Main.Edit("34", "5A");
-                Ui.Click("tsbtnWriteReg");
-                Ui.WaitFor(() => Ui.Status == "I2C Write succeeded.", "write");
+                Main.WriteRegisters();
 
                 Ui.Click("tsmiSwReset");
                 Ui.WaitFor(() => Ui.Status == "I2C Read succeeded.", "read after reset");
