@@ -67,7 +67,10 @@ namespace UI_ANMG08D.Tests
             {
                 FormMain main = Main.Open(Define.ELoginIds.Admin);
                 Main.ReadRegisters();
+                Main.Select("06");
                 Main.Select("01");
+                Assert.Equal("FF", Main.Shown("01"));
+                Assert.True(Ui.Get<CheckBox>(main, "chkBit0").Checked);
                 Assert.Equal("CH8_EN", Ui.Get<CheckBox>(main, "chkBit7").Text);
 
                 Ui.Get<CheckBox>(main, "chkBit0").Checked = false;

@@ -287,6 +287,9 @@ namespace OBNOREN
 
         private void dgvRegister_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // Mono의 DataGridView는 SelectedCells가 바뀌기 전에 CellEnter를 발생시킴
+            dgvRegister.ClearSelection();
+            dgvRegister[e.ColumnIndex, e.RowIndex].Selected = true;
             DisplayBits();
         }
 
