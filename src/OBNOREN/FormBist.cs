@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADLib;
 
 namespace OBNOREN
 {
@@ -40,7 +39,7 @@ namespace OBNOREN
 
         private void FormBist_Load(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.TestReadBistOptions));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.TestReadBistOptions));
         }
 
         private void FormBist_FormClosed(object sender, FormClosedEventArgs e)
@@ -50,25 +49,17 @@ namespace OBNOREN
 
         private void btnRun_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.TestBistIndividual, (cbbBistItem.SelectedIndex + 1).ToString("X2")));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.TestBistIndividual, (cbbBistItem.SelectedIndex + 1).ToString("X2")));
         }
 
         private void btnReadOptions_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.TestReadBistOptions));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.TestReadBistOptions));
         }
 
         private void btnSetOptions_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.TestSetBistOptions, txtOptions.Text));
-        }
-
-        private void Send(string packet)
-        {
-            if (!Define.FrmMain.SendData(packet))
-            {
-                SystemLog.ERROUT("[Packet Send Fail] [" + packet + "]");
-            }
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.TestSetBistOptions, txtOptions.Text));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADLib;
 
 namespace OBNOREN
 {
@@ -29,27 +28,19 @@ namespace OBNOREN
 
         private void btnStart_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.TestStartCurrentTest, txtArgument.Text));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.TestStartCurrentTest, txtArgument.Text));
         }
 
         private void btnStop_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.TestStopCurrentTest));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.TestStopCurrentTest));
         }
 
         private void FormCurrentTest_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.TestStopCurrentTest));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.TestStopCurrentTest));
             Define.FrmMain.tsbtnClear_Click(this, e);
             Define.FrmCurrentTest = null;
-        }
-
-        private void Send(string packet)
-        {
-            if (!Define.FrmMain.SendData(packet))
-            {
-                SystemLog.ERROUT("[Packet Send Fail] [" + packet + "]");
-            }
         }
     }
 }

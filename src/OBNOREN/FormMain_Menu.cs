@@ -249,6 +249,15 @@ namespace OBNOREN
             }
         }
 
+        /// <summary>보조 창(BIST, 전류 테스트, I2C 설정)의 패킷 전송: 실패하면 로그</summary>
+        public void SendPacket(string packet)
+        {
+            if (!SendData(packet))
+            {
+                SystemLog.ERROUT("[Packet Send Fail] [" + packet + "]");
+            }
+        }
+
         private void tsmiSwReset_Click(object sender, EventArgs e)
         {
             StartProgress(ProgressMode.I2CWrite);

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADLib;
 
 namespace OBNOREN
 {
@@ -23,25 +22,17 @@ namespace OBNOREN
 
         private void FormSetI2cAddr_Load(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.RegReadChipId));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.RegReadChipId));
         }
 
         private void btnRead_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.RegReadChipId));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.RegReadChipId));
         }
 
         private void btnWrite_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(Packet.Kinds.RegWriteChipId, txtChipId.Text));
-        }
-
-        private void Send(string packet)
-        {
-            if (!Define.FrmMain.SendData(packet))
-            {
-                SystemLog.ERROUT("[Packet Send Fail] [" + packet + "]");
-            }
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(Packet.Kinds.RegWriteChipId, txtChipId.Text));
         }
     }
 }

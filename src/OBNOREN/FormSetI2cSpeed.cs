@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADLib;
 
 namespace OBNOREN
 {
@@ -33,25 +32,17 @@ namespace OBNOREN
 
         private void FormSetI2cSpeed_Load(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(m_readKind));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(m_readKind));
         }
 
         private void btnRead_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(m_readKind));
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(m_readKind));
         }
 
         private void btnSet_Click(object sender, EventArgs e)
         {
-            Send(Packet.GetSendPacketString(m_setKind, ((UInt16)nudValue.Value).ToString("X4")));
-        }
-
-        private void Send(string packet)
-        {
-            if (!Define.FrmMain.SendData(packet))
-            {
-                SystemLog.ERROUT("[Packet Send Fail] [" + packet + "]");
-            }
+            Define.FrmMain.SendPacket(Packet.GetSendPacketString(m_setKind, ((UInt16)nudValue.Value).ToString("X4")));
         }
     }
 }
