@@ -779,7 +779,7 @@ namespace OBNOREN
                     dgvSensitivity[1, i].Value = nudSensitivity.Value.ToString("F3");
                 }
             }
-            else // 아니면 선택한 번호만 감도 값 ON
+            else if (cbbSensitivity.SelectedIndex > 0) // 아니면 선택한 번호만 감도 값 ON
             {
                 int sel = cbbSensitivity.SelectedIndex - 1;
 

@@ -502,6 +502,7 @@ namespace OBNOREN
 			catch (Exception ex)
 			{
 				SystemLog.ExceptionLog(ex);
+				this.tmrPacketProc.Enabled = true;
 			}
 		}
 

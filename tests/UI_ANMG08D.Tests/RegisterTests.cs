@@ -196,8 +196,13 @@ namespace UI_ANMG08D.Tests
                 Main.Grid("dgvSensitivity")[1, 2].Value = "1.000";
                 Assert.Equal("28", Main.Shown("3B"));
 
-                Ui.Get<ComboBox>(main, "cbbSensitivity").SelectedIndex = 0;
-                Ui.Get<NumericUpDown>(main, "nudSensitivity").Value = 0.25M;
+                ComboBox channel = Ui.Get<ComboBox>(main, "cbbSensitivity");
+                NumericUpDown nud = Ui.Get<NumericUpDown>(main, "nudSensitivity");
+                channel.SelectedIndex = -1;
+                nud.Value = 0.5M; // no channel chosen: nothing changes
+                Assert.Equal("28", Main.Shown("3B"));
+                channel.SelectedIndex = 0;
+                nud.Value = 0.25M;
 
                 for (int addr = 0x39; addr <= 0x40; addr++)
                 {

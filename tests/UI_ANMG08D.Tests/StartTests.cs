@@ -74,6 +74,23 @@ namespace UI_ANMG08D.Tests
         }
 
         [Fact]
+        public void J3_PacketsAreStillProcessedAfterATickThrows()
+        {
+            Ui.Run(() =>
+            {
+                Main.Open(Define.ELoginIds.Engineer, relays: false);
+                Define.MonMfm = true; // with the relays off the tick closes an MFM window that was never opened: it throws
+                try
+                {
+                    Ui.Pump(100);
+                    Ui.Click("tsmiJigLibVer");
+                    Ui.WaitFor(() => Ui.Status == "JIG Lib. Ver. : JIG_LIB V1.0", "library version");
+                }
+                finally { Define.MonMfm = false; }
+            });
+        }
+
+        [Fact]
         public void J3_PortThatWillNotOpenIsReportedAndConnectStaysEnabled()
         {
             Ui.Run(() =>
