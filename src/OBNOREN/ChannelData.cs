@@ -151,7 +151,7 @@ namespace OBNOREN
 
         private void Average()
         {
-            double dPercent = (double)m_dSumPercent;
+            double dPercent = m_dSumPercent;
 
             dPercent /= Define.AvgCnt;
             dPercent /= Define.SenseLoop;
@@ -163,8 +163,8 @@ namespace OBNOREN
 
         private void AverageOver()
         {
-            double dPercent = (double)m_dSumPercent;
-            dPercent /= (Int32)m_iDCnt;
+            double dPercent = m_dSumPercent;
+            dPercent /= m_iDCnt;
             dPercent /= Define.SenseLoop;
             m_dAvgPercent = dPercent * C_BIT_UNIT_VAL;
             m_iDCnt = 0;
@@ -207,7 +207,7 @@ namespace OBNOREN
         public String GetMfmDataString()
         {
             String str = "";
-            int iLoopCnt = Define.LoginId == Define.ELoginIds.Admin ? 12 : (int)0;
+            int iLoopCnt = Define.LoginId == Define.ELoginIds.Admin ? 12 : 0;
 
             for (int i = 0; i <= iLoopCnt; i++)
             {

@@ -216,14 +216,12 @@ namespace OBNOREN
                 {
                     if (clstChSel.GetItemChecked(i))
                     {
-                        byte addr   = REG_CH_EN;
                         byte val    = (byte)(1 << i);
-                        WriteSingleReg(addr, val);
+                        WriteSingleReg(REG_CH_EN, val);
                         Define.MonData.SetChEnable(val.ToString("X2"));
 
-                        addr        = REG_PER_OUT;
                         val         = (byte)(((i + 2) << 3) | 0x80);
-                        WriteSingleReg(addr, val);
+                        WriteSingleReg(REG_PER_OUT, val);
 
                         m_chIdx = i + 1;
                         m_timeStartedCh   = DateTime.Now;
@@ -253,8 +251,7 @@ namespace OBNOREN
                     }
                     chset <<= 1;
                 }
-                byte addr = REG_CH_EN;
-                WriteSingleReg(addr, val);
+                WriteSingleReg(REG_CH_EN, val);
                 Define.MonData.SetChEnable(val.ToString("X2"));
             }
         }

@@ -1093,7 +1093,7 @@ namespace OBNOREN
 				decimal calCulrNumeric = Convert.ToDecimal(Define.SenseLoop);				// Dread_tracking time.
                 	if (calCulrNumeric > 0)
                 	{
-                        DtrTpLimit_Val = DtrTpLimit_Val * (decimal)0.4 / calCulrNumeric * -1;	// 2019-01-24
+                        DtrTpLimit_Val = DtrTpLimit_Val * 0.4M / calCulrNumeric * -1;	// 2019-01-24
                         Define.DtrTpLimitPer = Convert.ToDouble(DtrTpLimit_Val);
                     }
 			}
@@ -1169,7 +1169,7 @@ namespace OBNOREN
 
 				try
 				{
-                    dgvSensitivity[col, row].Value = Convert.ToDecimal(regVal) * (decimal)0.025; 
+                    dgvSensitivity[col, row].Value = Convert.ToDecimal(regVal) * 0.025M; 
 				}
 				catch (Exception)
 				{

@@ -1247,7 +1247,7 @@ namespace OBNOREN
 
             try
             {
-                bb = Convert.ToInt32(Math.Pow(2, (double)cbbResOpt.SelectedIndex));
+                bb = Convert.ToInt32(Math.Pow(2, cbbResOpt.SelectedIndex));
 
                 aa = Convert.ToInt32(cbbCalHoldTime.Text);
             }

@@ -12,7 +12,7 @@ namespace OBNOREN
 {
     public partial class FormMain : Form
     {
-        private const int STATUS_DELAY_TIME = (int)10;
+        private const int STATUS_DELAY_TIME = 10;
         private readonly byte[] REGISTERS_TAB1 = new byte[]
 {
     0x68, 0x69, 0x6A, 0x76
@@ -57,7 +57,7 @@ namespace OBNOREN
         {
             pnlDtReset.Enabled = ((CheckBox)mtglDtReset).Checked;
 
-            MetroToggleToRegVal(sender as MetroToggle, "6D", (byte)254, 0);
+            MetroToggleToRegVal(sender as MetroToggle, "6D", 254, 0);
         }
 
         private void btnSetAlarmOpt_Click(object sender, EventArgs e)
@@ -112,7 +112,7 @@ namespace OBNOREN
             DisplayExpireTime();
 
             m_autoSelectEn = false;
-            ComboBoxToRegVal(sender as ComboBox, "69", (byte)254, 0);
+            ComboBoxToRegVal(sender as ComboBox, "69", 254, 0);
             m_autoSelectEn = true;
         }
 
@@ -134,7 +134,7 @@ namespace OBNOREN
         }
         private void cbbResetPeriod_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBoxToRegVal(sender as ComboBox, "6D", (byte)15, 4);
+            ComboBoxToRegVal(sender as ComboBox, "6D", 15, 4);
         }
 
         private void clstExpChSel_MouseUp(object sender, MouseEventArgs e)
@@ -355,7 +355,7 @@ namespace OBNOREN
             SetMonInterval(prevInterval);
 
             byte origVal = Define.RegControl.GetRegisterValue((byte)0x01);
-            WriteSingleReg((byte)0x01, origVal);
+            WriteSingleReg(0x01, origVal);
             Define.MonData.SetChEnable(origVal.ToString("X2"));
         }
 

@@ -5,7 +5,7 @@ namespace OBNOREN
 {
     class MfmData
     {
-        public const float REF_PER_UNIT = (float)0.025;
+        public const float REF_PER_UNIT = 0.025f;
         private bool m_bDMFlag = false;
         private int m_iSense;
         private int m_iReference;

@@ -38,7 +38,7 @@ namespace OBNOREN
                 {
                     Define.TouchLog.HeaderText += " CH_DM";
                     Define.PercentLog.HeaderText += " CH_DM(%)";
-                    m_mfmLog[i].PrefixFileName = String.Format("MFM_DATA_CH_DM", (i + 1).ToString());
+                    m_mfmLog[i].PrefixFileName = "MFM_DATA_CH_DM";
                 }
                 else
                 {
@@ -47,7 +47,7 @@ namespace OBNOREN
                     m_mfmLog[i].PrefixFileName = String.Format("MFM_DATA_CH_{0}", (i + 1).ToString());
                 }
 
-                int iLoopCnt = Define.LoginId == Define.ELoginIds.Admin ? 12 : (int)0;
+                int iLoopCnt = Define.LoginId == Define.ELoginIds.Admin ? 12 : 0;
 
                 // Make header Sen
                 for (int j = 0; j <= iLoopCnt; j++)

@@ -421,10 +421,9 @@ namespace OBNOREN
 
         public static string GetSendPacketString(params object[] args)
         {
-            var _args = new List<object>(args);
             string sArgs = "";
-            Kinds packet = (Kinds)_args[0];
-            string sHead = m_dicPacket.ElementAt((int)_args[0]).Key;
+            Kinds packet = (Kinds)args[0];
+            string sHead = m_dicPacket.ElementAt((int)args[0]).Key;
 
             switch (packet)
             {
@@ -440,30 +439,30 @@ namespace OBNOREN
                 case Kinds.TestBistIndividual:
                 case Kinds.TestSetBistOptions:
                 case Kinds.TestStartCurrentTest:
-                    sArgs = (string)_args[1];
+                    sArgs = (string)args[1];
                     break;
 
                 case Kinds.RegMonMfm:
                 case Kinds.RegMonPercentOneCh:
                 case Kinds.RegMonPercent:
                 case Kinds.RegMonTouch:
-                    sArgs = ((bool)_args[1] ? "E" : "D");
+                    sArgs = ((bool)args[1] ? "E" : "D");
                     break;
 
                 case Kinds.RegMonPercentLg:
-                    sArgs = ((bool)_args[1] ? "E" : "D");
-                    sArgs += ((bool)_args[2] ? "00" : "01");
+                    sArgs = ((bool)args[1] ? "E" : "D");
+                    sArgs += ((bool)args[2] ? "00" : "01");
                     break;
 
                 case Kinds.RegMonAlarm:
-                    sArgs = ((bool)_args[1] ? "E" : "D");
-                    sArgs += ((bool)_args[2] ? "E" : "D");
+                    sArgs = ((bool)args[1] ? "E" : "D");
+                    sArgs += ((bool)args[2] ? "E" : "D");
                     break;
 
                 case Kinds.TestSetLock:
-                    sArgs = ((bool)_args[1] ? "E" : "D");
-                    sArgs += ((bool)_args[2] ? "E" : "D");
-                    sArgs += ((bool)_args[3] ? "E" : "D");
+                    sArgs = ((bool)args[1] ? "E" : "D");
+                    sArgs += ((bool)args[2] ? "E" : "D");
+                    sArgs += ((bool)args[3] ? "E" : "D");
                     break;
                 case Kinds.TestClearAlarm:
                     break;
@@ -477,9 +476,7 @@ namespace OBNOREN
 
         public static string GetSendPacketHeader(params object[] args)
         {
-            var _args = new List<object>(args);
-            Kinds packet = (Kinds)_args[0];
-            string sHead = m_dicPacket.ElementAt((int)_args[0]).Key;
+            string sHead = m_dicPacket.ElementAt((int)args[0]).Key;
 
             return "@" + sHead;
         }

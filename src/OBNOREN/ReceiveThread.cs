@@ -58,7 +58,7 @@ namespace OBNOREN
                             break;
                         }
 
-                        string strPacket = m_sRData.Substring(iHeaderIdx, (int)(iIdx + 1));
+                        string strPacket = m_sRData.Substring(iHeaderIdx, iIdx + 1);
 
                         int iTailIdx = strPacket.LastIndexOf('$');
                         if(iTailIdx != 0)
