@@ -44,10 +44,10 @@ namespace OBNOREN
         {
             m_iChannel = ch;
             Clear();
-            for(int i = 0; i < 13; i++)
+            for(int i = 0; i < Define.MAX_MFM_CNT; i++)
             {
                 m_MfmData.Add(new MfmData());
-                if(m_iChannel == 8)
+                if(m_iChannel == Define.DM_CH_IDX)
                 {
                     m_MfmData[i].DMFlag = true;
                 }
@@ -76,10 +76,10 @@ namespace OBNOREN
             m_iDCnt = 0;
             m_dSumPercent = 0;
             m_dAvgPercent = 0;
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < Define.MAX_MFM_CNT; i++)
             {
                 m_MfmData[i].Clear();
-                if (m_iChannel == 8)
+                if (m_iChannel == Define.DM_CH_IDX)
                 {
                     m_MfmData[i].DMFlag = true;
                 }
@@ -216,7 +216,7 @@ namespace OBNOREN
 
             for (int i = 0; i <= iLoopCnt; i++)
             {
-                if (m_iChannel == 8)
+                if (m_iChannel == Define.DM_CH_IDX)
                 {
                     str += String.Format(" {0}", m_MfmData[i].Reference);
                 }

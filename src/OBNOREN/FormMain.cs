@@ -881,11 +881,11 @@ namespace OBNOREN
 
 		public void InitDgvTouchPercent()
 		{
-			dgvTouchStatus.RowCount = 9;
+			dgvTouchStatus.RowCount = Define.MAX_CH_CNT;
 
 			for (int i = 0; i < dgvTouchStatus.Rows.Count; i++)
 			{
-                if (i == 8)
+                if (i == Define.DM_CH_IDX)
                 {
                     dgvTouchStatus[0, i].Value = "D M"; //2018-07-26_dread, proximity_display
                 }

@@ -232,7 +232,7 @@ namespace OBNOREN
         {
             bool[] chEnTemp = Define.MonData.ChEn;
 
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 // Power downed
                 if (!chEnTemp[i])
@@ -278,7 +278,7 @@ namespace OBNOREN
                 {
                     m_TDMutex.WaitOne();
 
-                    if (ch == 8)
+                    if (ch == Define.DM_CH_IDX)
                     {
                         Define.FrmViewAlarm.UpdateGraph(ch, chData.Touch, chData.DAvgPercent, 0);
                     }

@@ -168,8 +168,8 @@ namespace OBNOREN
                 SendMonAlarm(true, chkAclrOpt.Checked);
 
                 Define.FrmViewAlarm = new ADLib.DynamicGraphEx.FormGraphEx("Chart"
-                     , 9, "PERCENT", 8, false, true, -1, "percent_graph.dat", true, 3, true);
-                for (int i = 0; i < 9; i++)
+                     , Define.MAX_CH_CNT, "PERCENT", 8, false, true, -1, "percent_graph.dat", true, 3, true);
+                for (int i = 0; i < Define.MAX_CH_CNT; i++)
                 {
                     Define.FrmViewAlarm.SetSeriesNames(i, "PER", "THRES", "DTR_TP_LIMIT");
                     Define.FrmViewAlarm.SetViewOptionY1(i, -2, 8, 2);
@@ -327,9 +327,7 @@ namespace OBNOREN
 
         private void JalroRelWmTest()
         {
-            const byte CH_ENABLE = (byte)6;
-
-            SetRelayStat(CH_ENABLE);
+            SetRelayStat(Class.Data.JigRelay.RELAY_VDD | Class.Data.JigRelay.RELAY_I2C);
 
             RM_Clear_Click(this, EventArgs.Empty);
 

@@ -14,9 +14,9 @@ namespace OBNOREN
             get { return m_baChEnable; }
         }
 
-        bool[] m_baChEnable = new bool[9];
+        bool[] m_baChEnable = new bool[Define.MAX_CH_CNT];
         List<ChannelData> m_listChData = new List<ChannelData>();
-        MonitoringLog[] m_mfmLog = new MonitoringLog[9];
+        MonitoringLog[] m_mfmLog = new MonitoringLog[Define.MAX_CH_CNT];
 
         public MonitorData()
         {
@@ -26,7 +26,7 @@ namespace OBNOREN
             Define.PercentLog.PrefixFileName = "percent";
             Define.PercentLog.Path = System.Windows.Forms.Application.StartupPath + "\\log\\";
 
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_listChData.Add(new ChannelData(i));
                 m_baChEnable[i] = true;
@@ -34,7 +34,7 @@ namespace OBNOREN
                 m_mfmLog[i] = new MonitoringLog();
                 m_mfmLog[i].Path = System.Windows.Forms.Application.StartupPath + "\\log\\mfm\\";
                 
-                if (i == 8)
+                if (i == Define.DM_CH_IDX)
                 {
                     Define.TouchLog.HeaderText += " CH_DM";
                     Define.PercentLog.HeaderText += " CH_DM(%)";
@@ -71,16 +71,16 @@ namespace OBNOREN
 
         public void Clear()
         {
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_listChData[i].Clear();
             }
-            m_baChEnable[8] = true;
+            m_baChEnable[Define.DM_CH_IDX] = true;
         }
 
         public void ClearTouch()
         {
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_listChData[i].ClearTouch();
             }
@@ -88,7 +88,7 @@ namespace OBNOREN
 
         public void ClearPercent()
         {
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_listChData[i].ClearPercent();
             }
@@ -169,7 +169,7 @@ namespace OBNOREN
             try
             {
                 Function.IntToBinArr(Convert.ToInt16(Val, 16), m_baChEnable);
-                m_baChEnable[8] = true;
+                m_baChEnable[Define.DM_CH_IDX] = true;
             }
             catch (Exception err)
             {

@@ -71,7 +71,7 @@ namespace OBNOREN
             get { return m_sRegData; }
         }
 
-        private string[] m_asMfmData = new string[9];
+        private string[] m_asMfmData = new string[Define.MAX_CH_CNT];
 
         public string Succ
         {
@@ -213,7 +213,7 @@ namespace OBNOREN
                         {
                             m_iMfmNo = Convert.ToInt16(m_sData.Substring(0, 2), 16) - 1;
 
-                            for (int i = 0; i < 9; i++)
+                            for (int i = 0; i < Define.MAX_CH_CNT; i++)
                             {
                                 m_asMfmData[i] = m_sData.Substring(2 + i * 8, 8);
                                 Define.MonData.SetMfmData(i, m_iMfmNo, m_asMfmData[i]);
@@ -491,7 +491,7 @@ namespace OBNOREN
             string log_percent = "";
             string log_touch = "";
 
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 ChannelData cdata = Define.MonData.GetData(i);
 
