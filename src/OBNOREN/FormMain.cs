@@ -1090,10 +1090,10 @@ namespace OBNOREN
 			try
 			{
 				decimal DtrTpLimit_Val = Convert.ToDecimal(Convert.ToUInt16(lowprox, 16));  // Dread_Th
-				decimal calCulrNumeric = Convert.ToDecimal(Define.SenseLoop);				// Dread_tracking time.
-                	if (calCulrNumeric > 0)
+				decimal senseLoop = Convert.ToDecimal(Define.SenseLoop);				// Dread_tracking time.
+                	if (senseLoop > 0)
                 	{
-                        DtrTpLimit_Val = DtrTpLimit_Val * 0.4M / calCulrNumeric * -1;	// 2019-01-24
+                        DtrTpLimit_Val = DtrTpLimit_Val * 0.4M / senseLoop * -1;	// 2019-01-24
                         Define.DtrTpLimitPer = Convert.ToDouble(DtrTpLimit_Val);
                     }
 			}

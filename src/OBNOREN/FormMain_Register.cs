@@ -1242,14 +1242,14 @@ namespace OBNOREN
                 return;
             }
 
-            int aa = 0;
-            int bb = 1;
+            int holdTime = 0;
+            int resolution = 1;
 
             try
             {
-                bb = Convert.ToInt32(Math.Pow(2, cbbResOpt.SelectedIndex));
+                resolution = Convert.ToInt32(Math.Pow(2, cbbResOpt.SelectedIndex));
 
-                aa = Convert.ToInt32(cbbCalHoldTime.Text);
+                holdTime = Convert.ToInt32(cbbCalHoldTime.Text);
             }
             catch (Exception ex)
             {
@@ -1257,7 +1257,7 @@ namespace OBNOREN
             }
             finally
             {
-                lblExpTime.Text = string.Format("{0} sec.", aa * bb);
+                lblExpTime.Text = string.Format("{0} sec.", holdTime * resolution);
             }
         }
 

@@ -27,10 +27,10 @@ namespace OBNOREN
             {
                 decimal data = Convert.ToDecimal(Convert.ToUInt16(dtrTpLimitStr, 16));
 
-                decimal numOffIREF = Convert.ToDecimal(Convert.ToInt32(Define.RegControl.GetRegisterValue("47"), 16));
-                if (numOffIREF > 0)
+                decimal senseLoop = Convert.ToDecimal(Convert.ToInt32(Define.RegControl.GetRegisterValue("47"), 16));
+                if (senseLoop > 0)
                 {
-                    data = (data * 0.4m) / numOffIREF;
+                    data = (data * 0.4m) / senseLoop;
                     data = data * -1;
                     Define.DtrTpLimitPer = Convert.ToDouble(data);
                 }
@@ -191,7 +191,7 @@ namespace OBNOREN
             btnClearAlarm.Enabled = chkAclrOpt.Checked;
         }
 
-        private bool m_mgtlMouseDown = false;
+        private bool m_mtglMouseDown = false;
         private void CheckBoxToRegVal(CheckBox chk, string regAddr, byte bitMaskClearThis, int shiftUp)
         {
             try
@@ -234,7 +234,7 @@ namespace OBNOREN
 
         private void mtglRegLock_CheckedChanged(object sender, EventArgs e)
         {
-            if (m_mgtlMouseDown == true)
+            if (m_mtglMouseDown == true)
             {
                 SendLock();
             }
@@ -242,7 +242,7 @@ namespace OBNOREN
 
         private void mtglDreadLock_CheckedChanged(object sender, EventArgs e)
         {
-            if (m_mgtlMouseDown == true)
+            if (m_mtglMouseDown == true)
             {
                 SendLock();
             }
@@ -250,39 +250,39 @@ namespace OBNOREN
 
         private void mtglBistLock_CheckedChanged(object sender, EventArgs e)
         {
-            if (m_mgtlMouseDown == true)
+            if (m_mtglMouseDown == true)
             {
                 SendLock();
             }
         }
         private void mtglRegLock_MouseDown(object sender, MouseEventArgs e)
         {
-            m_mgtlMouseDown = true;
+            m_mtglMouseDown = true;
         }
 
         private void mtglRegLock_MouseUp(object sender, MouseEventArgs e)
         {
-            m_mgtlMouseDown = false;
+            m_mtglMouseDown = false;
         }
 
         private void mtglBistLock_MouseDown(object sender, MouseEventArgs e)
         {
-            m_mgtlMouseDown = true;
+            m_mtglMouseDown = true;
         }
 
         private void mtglBistLock_MouseUp(object sender, MouseEventArgs e)
         {
-            m_mgtlMouseDown = false;
+            m_mtglMouseDown = false;
         }
 
         private void mtglDreadLock_MouseDown(object sender, MouseEventArgs e)
         {
-            m_mgtlMouseDown = true;
+            m_mtglMouseDown = true;
         }
 
         private void mtglDreadLock_MouseUp(object sender, MouseEventArgs e)
         {
-            m_mgtlMouseDown = false;
+            m_mtglMouseDown = false;
         }
 
         private void dgvRegister_CellEnter(object sender, DataGridViewCellEventArgs e)
