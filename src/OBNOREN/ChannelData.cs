@@ -98,7 +98,7 @@ namespace OBNOREN
             try
             {
                 iPercent = Convert.ToInt32(val, 16);
-                if (iPercent > Math.Pow(2, 23))
+                if (iPercent >= Math.Pow(2, 23))
                 {
                     iPercent = (Int32)(-(Math.Pow(2, 24) - iPercent));
                 }
@@ -134,7 +134,7 @@ namespace OBNOREN
                     return;
                 }
 
-                if (iPercent > Math.Pow(2, 23))
+                if (iPercent >= Math.Pow(2, 23))
                 {
                     iPercent = (Int32)(-(Math.Pow(2, 24) - iPercent));
                 }

@@ -253,6 +253,7 @@ namespace OBNOREN
                 }
                 WriteSingleReg(REG_CH_EN, val);
                 Define.MonData.SetChEnable(val.ToString("X2"));
+                m_timeStartedCh = DateTime.Now;
             }
         }
 
@@ -295,10 +296,10 @@ namespace OBNOREN
         private void tmrDisplay_Tick(object sender, EventArgs e)
         {
             TimeSpan result = DateTime.Now - m_timeStartedTotal;
-            lblTimeStampTotal.Text = string.Format("전체 채널 : {0:00}:{1:00}.{2}", result.Minutes, result.Seconds, result.Milliseconds / 100);
+            lblTimeStampTotal.Text = string.Format("전체 채널 : {0:00}:{1:00}.{2}", (int)result.TotalMinutes, result.Seconds, result.Milliseconds / 100);
 
             result = DateTime.Now - m_timeStartedCh;
-            lblTimeStampCh.Text = string.Format("현재 채널 : {0:00}:{1:00}.{2}", result.Minutes, result.Seconds, result.Milliseconds / 100);
+            lblTimeStampCh.Text = string.Format("현재 채널 : {0:00}:{1:00}.{2}", (int)result.TotalMinutes, result.Seconds, result.Milliseconds / 100);
         }
         #endregion
     }

@@ -979,7 +979,7 @@ namespace OBNOREN
 			int rowIdx = 0;
 			DataGridView dgvReg = dgvRegister;
 
-			int regCnt = Define.RegControl.GetRegCnt(Define.LoginId == Define.ELoginIds.Admin);
+			int regCnt = Define.RegControl.GetRegCnt(m_showAllReg);
 			for (int i = 0; i < regCnt; i++)
 			{
 				if (dgvReg.Rows[rowIdx].Cells[colIdx].Value == null || dgvReg.Rows[rowIdx].Cells[colIdx].Value.ToString() == "") break;

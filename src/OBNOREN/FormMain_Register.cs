@@ -105,7 +105,7 @@ namespace OBNOREN
 
             #region Default Setting File
 
-            if (strTemp.Substring(0, 4) == "ADDR")
+            if (strTemp.StartsWith("ADDR"))
             {
                 strTemp = strTemp.Replace("ADDR:VALUE", "");
                 strTemp = strTemp.Replace("\n", "");
@@ -498,13 +498,15 @@ namespace OBNOREN
                 dgv[iCol, iRow].Value = Define.RegControl.Registers[strAddr].Value;
 
                 RegisterToSelection();
-
-                // DgvRegister 의 자동선택 기능 불허(함부러 처리하지 말것)
-                m_autoSelectEn = true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // DgvRegister 의 자동선택 기능 불허(함부러 처리하지 말것)
+                m_autoSelectEn = true;
             }
         }
         #endregion

@@ -76,6 +76,12 @@ namespace UI_ANMG08D.Tests
                 Ui.Get<CheckBox>(main, "chkBit0").Checked = false;
                 Assert.Equal("FE", Main.Shown("01"));
                 Assert.Equal("FE", Define.RegControl.GetRegisterValue("01"));
+
+                // after an edit of an address cell the sensitivity still follows the bits
+                Main.Type(Main.Grid("dgvRegister"), Main.Select("39").ColumnIndex - 1, "39");
+                Main.Select("39");
+                Ui.Get<CheckBox>(main, "chkBit0").Checked = true;
+                Assert.Equal(0.525M, System.Convert.ToDecimal(Main.Grid("dgvSensitivity")[1, 0].Value));
                 main.Close();
 
                 main = Main.Open(Define.ELoginIds.DP, relays: false);
@@ -158,6 +164,10 @@ namespace UI_ANMG08D.Tests
                 Ui.Call(ofd, "OnFileOk", new CancelEventArgs());
 
                 Assert.Equal("20", Main.Shown("47"));
+
+                File.WriteAllText(file, ""); // an empty file changes nothing
+                Ui.Call(ofd, "OnFileOk", new CancelEventArgs());
+                Assert.Equal("20", Main.Shown("47"));
                 File.Delete(file);
             });
         }
@@ -239,12 +249,14 @@ namespace UI_ANMG08D.Tests
             });
         }
 
-        [Fact]
-        public void J17_LockTogglesSendTheLocksAndReadBack()
+        [Theory]
+        [InlineData((int)Define.ELoginIds.Admin)]
+        [InlineData((int)Define.ELoginIds.JALROREL)]
+        public void J17_LockTogglesSendTheLocksAndReadBack(int level)
         {
             Ui.Run(() =>
             {
-                FormMain main = Main.Open(Define.ELoginIds.Admin);
+                FormMain main = Main.Open((Define.ELoginIds)level);
                 Main.ReadRegisters();
                 MetroToggle dread = Ui.Get<MetroToggle>(main, "mtglDreadLock");
                 Ui.Call(dread, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));

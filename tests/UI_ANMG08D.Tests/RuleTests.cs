@@ -58,7 +58,7 @@ namespace UI_ANMG08D.Tests
         }
 
         [Fact]
-        public void ChannelData_FilterDropsBytesOfFFButKeepsSmallNegatives()
+        public void ChannelData_FilterDropsBytesOfFFButKeepsNegatives()
         {
             Define.SenseLoop = 32;
             Define.AvgCnt = 1;
@@ -72,6 +72,11 @@ namespace UI_ANMG08D.Tests
 
                 ch.SetPercent("FFFFF0");
                 Assert.Equal(-0.05, ch.DAvgPercent, 3);
+
+                ch.SetPercent("800000");
+                Assert.Equal(-26214.4, ch.DAvgPercent, 3);
+                ch.SetPercentOneChannel("800000");
+                Assert.Equal(-26214.4, ch.DAvgPercent, 3);
             }
             finally
             {

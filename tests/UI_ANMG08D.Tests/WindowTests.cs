@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using OBNOREN;
 using Xunit;
@@ -128,7 +130,7 @@ namespace UI_ANMG08D.Tests
             {
                 Main.Open(Define.ELoginIds.Admin);
                 Ui.SetValues("CH1 0.75\nCH3 1.2\n");
-                string ch1 = null, ch3 = null, warning = null;
+                string ch1 = null, ch3 = null, warning = null, total = null, current = null;
                 Ui.OnOpen<FormJalroRelWmTest>(f =>
                 {
                     var box = Ui.OnMessageBox();
@@ -138,9 +140,20 @@ namespace UI_ANMG08D.Tests
 
                     CheckedListBox channels = Ui.Get<CheckedListBox>(f, "clstChSel");
                     channels.SetItemChecked(0, true);
-                    channels.SetItemChecked(2, true);
                     Ui.Get<RadioButton>(f, "rbtnSec").Checked = true;
                     Ui.Get<NumericUpDown>(f, "nudChMonPeriod").Value = 1;
+
+                    // all channels at once, the whole test started an hour and a minute ago
+                    Ui.Get<RadioButton>(f, "rbtnReadRandomCh").Checked = true;
+                    Ui.ClickButton(f, "btnStartLgTest");
+                    typeof(FormJalroRelWmTest).GetField("m_timeStartedTotal", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, DateTime.Now.AddMinutes(-61));
+                    Ui.Call(f, "tmrDisplay_Tick", null, EventArgs.Empty);
+                    total = Ui.Get<Label>(f, "lblTimeStampTotal").Text;
+                    current = Ui.Get<Label>(f, "lblTimeStampCh").Text;
+                    Ui.ClickButton(f, "btnStartLgTest");
+                    Ui.Get<RadioButton>(f, "rbtnReadBySingleCh").Checked = true;
+
+                    channels.SetItemChecked(2, true);
                     DataGridView dgv = Ui.Get<DataGridView>(f, "dgvMonitoring");
                     Ui.ClickButton(f, "btnStartLgTest");
                     Ui.WaitFor(() => (string)dgv[1, 0].Value == "0.750 %", "CH1");
@@ -152,6 +165,8 @@ namespace UI_ANMG08D.Tests
                 Ui.Click("tsmiJalroRelWmTest");
 
                 Assert.StartsWith("채널 선택|", warning);
+                Assert.StartsWith("전체 채널 : 61:0", total);
+                Assert.StartsWith("현재 채널 : 00:0", current);
                 Assert.Equal("0.750 %", ch1);
                 Assert.Equal("1.200 %", ch3);
                 Assert.Equal(Define.EMonDataDisplay.None, Define.MonDataDisplay);
